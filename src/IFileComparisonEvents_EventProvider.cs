@@ -286,6 +286,36 @@ namespace Merge70
             }
         }
 
+        // Ends every subscription: unadvises each listed sink and releases the connection point,
+        // as the last remove does. Called from Dispose; like finalization code, it lets no
+        // exception out.
+        private void Finalize()
+        {
+            try
+            {
+                Monitor.Enter(this);
+
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IFileComparisonEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         // IDispose
         public void Dispose()
         {

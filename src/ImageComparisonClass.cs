@@ -207,5 +207,29 @@ namespace Merge70
         extern void IFileComparison.SaveFileAs([In] short nFile);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern int IFileComparison.ThreeWayMerge();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ComparisonComplete(_FileComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ComparisonComplete(_FileComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Close(_FileComparisonEvents_CloseEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Close(_FileComparisonEvents_CloseEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Closed(_FileComparisonEvents_ClosedEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Closed(_FileComparisonEvents_ClosedEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFileComparisonEvents_Event.add_ComparisonComplete(IFileComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFileComparisonEvents_Event.remove_ComparisonComplete(IFileComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFileComparisonEvents_Event.add_Close(IFileComparisonEvents_CloseEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFileComparisonEvents_Event.remove_Close(IFileComparisonEvents_CloseEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFileComparisonEvents_Event.add_Closed(IFileComparisonEvents_ClosedEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFileComparisonEvents_Event.remove_Closed(IFileComparisonEvents_ClosedEventHandler Handler);
     }
 }

@@ -133,7 +133,7 @@ namespace Merge70
         fsoByChangeCount = 64,
     }
 
-    public enum _PageOrientation
+    public enum PageOrientation
     {
         poPortrait = 0,
         poLandscape = 1,

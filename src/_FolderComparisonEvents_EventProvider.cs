@@ -398,6 +398,38 @@ namespace Merge70
         }
 		#endregion
 
+		#region Finalize
+        // Ends every subscription: unadvises each listed sink and releases the connection point,
+        // as the last remove does. Called from Dispose; like finalization code, it lets no
+        // exception out.
+        private void Finalize()
+        {
+            try
+            {
+                Monitor.Enter(this);
+
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_FolderComparisonEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+		#endregion
+
 		#region IDispose
 		public void Dispose()
         {

@@ -482,5 +482,29 @@ namespace Merge70 {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern int Merge70.IFileComparison.ThreeWayMerge();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_ComparisonComplete(Merge70._FileComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_ComparisonComplete(Merge70._FileComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_Close(Merge70._FileComparisonEvents_CloseEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_Close(Merge70._FileComparisonEvents_CloseEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_Closed(Merge70._FileComparisonEvents_ClosedEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_Closed(Merge70._FileComparisonEvents_ClosedEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        extern void Merge70.IFileComparisonEvents_Event.add_ComparisonComplete(Merge70.IFileComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        extern void Merge70.IFileComparisonEvents_Event.remove_ComparisonComplete(Merge70.IFileComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        extern void Merge70.IFileComparisonEvents_Event.add_Close(Merge70.IFileComparisonEvents_CloseEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        extern void Merge70.IFileComparisonEvents_Event.remove_Close(Merge70.IFileComparisonEvents_CloseEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        extern void Merge70.IFileComparisonEvents_Event.add_Closed(Merge70.IFileComparisonEvents_ClosedEventHandler Handler);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        extern void Merge70.IFileComparisonEvents_Event.remove_Closed(Merge70.IFileComparisonEvents_ClosedEventHandler Handler);
     }
 }

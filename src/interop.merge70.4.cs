@@ -138,6 +138,38 @@ namespace Merge70
         extern void IComparison.Report([In, MarshalAs(UnmanagedType.BStr)] string bstrReporter, [ComAliasName("Merge70.LineEndingStyle"), In] LineEndingStyle nLineEndingStyle, [In, MarshalAs(UnmanagedType.BStr)] string strOutputFile);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IComparison.Report2([In, MarshalAs(UnmanagedType.BStr)] string bstrReporter, [ComAliasName("Merge70.LineEndingStyle"), In] LineEndingStyle nLineEndingStyle, [In, MarshalAs(UnmanagedType.Struct)] object vtEncoding, [In, MarshalAs(UnmanagedType.BStr)] string strOutputFile);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ComparisonComplete(_FolderComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ComparisonComplete(_FolderComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_RetestComplete(_FolderComparisonEvents_RetestCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_RetestComplete(_FolderComparisonEvents_RetestCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Close(_FolderComparisonEvents_CloseEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Close(_FolderComparisonEvents_CloseEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Closed(_FolderComparisonEvents_ClosedEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Closed(_FolderComparisonEvents_ClosedEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFolderComparisonEvents_Event.add_ComparisonComplete(IFolderComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFolderComparisonEvents_Event.remove_ComparisonComplete(IFolderComparisonEvents_ComparisonCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFolderComparisonEvents_Event.add_RetestComplete(IFolderComparisonEvents_RetestCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFolderComparisonEvents_Event.remove_RetestComplete(IFolderComparisonEvents_RetestCompleteEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFolderComparisonEvents_Event.add_Close(IFolderComparisonEvents_CloseEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFolderComparisonEvents_Event.remove_Close(IFolderComparisonEvents_CloseEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFolderComparisonEvents_Event.add_Closed(IFolderComparisonEvents_ClosedEventHandler Handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        extern void IFolderComparisonEvents_Event.remove_Closed(IFolderComparisonEvents_ClosedEventHandler Handler);
     }
 
     /// <summary>

@@ -329,6 +329,32 @@ namespace Merge70 {
             // implement IConnectionPointContainer.
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objInterface)), false);
         }
+        /// <summary>
+        /// Ends every subscription: unadvises each listed sink and releases the connection point,
+        /// as the last remove does. Dispose runs it through its reflection call to Finalize; like
+        /// any finalizer, it lets no exception out.
+        /// </summary>
+        ~IFolderComparisonEvents_EventProvider() {
+            bool fLockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref fLockTaken);
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (IFolderComparisonEvents_SinkHelper tmpSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                if (fLockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
