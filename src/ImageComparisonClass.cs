@@ -119,7 +119,7 @@ namespace Merge70
         extern void ICommonUI.GiveUserControl();
         /// <summary>
         /// Window state is exposed as read/write properties only through the interfaces; cast the
-        /// object to IComparison or IFileComparison to use them.
+        /// object to IComparison, IFileComparison or IImageComparison to use them.
         /// </summary>
         extern bool IComparison.Active { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
         extern bool IComparison.Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
@@ -183,7 +183,7 @@ namespace Merge70
         extern void IFileComparison.Report2([MarshalAs(UnmanagedType.BStr), In] string bstrReporter, [In, ComAliasName("Merge70.LineEndingStyle")] LineEndingStyle nLineEndingStyle, [MarshalAs(UnmanagedType.Struct), In] object vtEncoding, [MarshalAs(UnmanagedType.BStr), In] string strOutputFile);
         /// <summary>
         /// SaveFileName, the indexer, the prompt and auto-save flags and the merge actions exist
-        /// only on IFileComparison, not as public members of this class.
+        /// only on IFileComparison and IImageComparison, not as public members of this class.
         /// </summary>
         extern string IFileComparison.SaveFileName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
         /// <summary>
@@ -207,6 +207,23 @@ namespace Merge70
         extern void IFileComparison.SaveFileAs([In] short nFile);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern int IFileComparison.ThreeWayMerge();
+        extern bool IImageComparison.Active { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern bool IImageComparison.Visible { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern bool IImageComparison.Minimized { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern bool IImageComparison.Maximized { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern int IImageComparison.Left { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern int IImageComparison.Top { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern int IImageComparison.Width { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern int IImageComparison.Height { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [ComAliasName("Merge70.FileViewType")]
+        extern FileViewType IImageComparison.ViewType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("Merge70.FileViewType")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: ComAliasName("Merge70.FileViewType"), In] set; }
+        extern string IImageComparison.SaveFileName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
+        [ComAliasName("Merge70.FileComparisonResult")]
+        extern FileComparisonResult IImageComparison.this[[MarshalAs(UnmanagedType.Struct), Optional, In] object nFilePair] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: ComAliasName("Merge70.FileComparisonResult")] get; }
+        extern bool IImageComparison.PromptForUnsavedFiles { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern bool IImageComparison.AutoSaveOnClose { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern ThreeWayMergeActions IImageComparison.ThreeWayMergeActions { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern int IImageComparison.AllUnresolvedConflicts { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void add_ComparisonComplete(_FileComparisonEvents_ComparisonCompleteEventHandler Handler);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -182,14 +182,86 @@ namespace Merge70 {
     }
 
     /// <summary>
-    /// Also a dual interface: the inherited IFileComparison members come first in the vtable,
-    /// followed by the members declared here in this order.
+    /// Also a dual interface: the inherited IFileComparison members are declared again first, in
+    /// their vtable order, followed by the members of its own in this order.
     /// </summary>
     [Guid("BC3955FE-1B77-47BD-8186-CA3403F2473C")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IBinaryComparison : IFileComparison {
+
+        [DispId(1)]
+        bool Active {
+            [DispId(1)]
+            get;
+            [DispId(1)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(2)]
+        bool Visible {
+            [DispId(2)]
+            get;
+            [DispId(2)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(3)]
+        bool Minimized {
+            [DispId(3)]
+            get;
+            [DispId(3)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(4)]
+        bool Maximized {
+            [DispId(4)]
+            get;
+            [DispId(4)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(5)]
+        int Left {
+            [DispId(5)]
+            get;
+            [DispId(5)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(6)]
+        int Top {
+            [DispId(6)]
+            get;
+            [DispId(6)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(7)]
+        int Width {
+            [DispId(7)]
+            get;
+            [DispId(7)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(8)]
+        int Height {
+            [DispId(8)]
+            get;
+            [DispId(8)]
+            [param: In()]
+            set;
+        }
 
         [DispId(9)]
         void Restore();
@@ -199,6 +271,18 @@ namespace Merge70 {
 
         [DispId(11)]
         void GiveUserControl();
+
+        [DispId(100)]
+        [ComAliasName("Merge70.FileViewType")]
+        FileViewType ViewType {
+            [DispId(100)]
+            [return: ComAliasName("Merge70.FileViewType")]
+            get;
+            [DispId(100)]
+            [param: In()]
+            [param: ComAliasName("Merge70.FileViewType")]
+            set;
+        }
 
         [DispId(101)]
         void Compare([In()] [MarshalAs(UnmanagedType.Struct)] object strFirstFile, [In()] [MarshalAs(UnmanagedType.Struct)] object strSecondFile, [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object strThirdFile);
@@ -228,6 +312,26 @@ namespace Merge70 {
         [DispId(107)]
         void Report2([In()] [MarshalAs(UnmanagedType.BStr)] string bstrReporter, [In()] [ComAliasName("Merge70.LineEndingStyle")] LineEndingStyle nLineEndingStyle, [In()] [MarshalAs(UnmanagedType.Struct)] object vtEncoding, [In()] [MarshalAs(UnmanagedType.BStr)] string strOutputFile);
 
+        [DispId(200)]
+        string SaveFileName {
+            [DispId(200)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(200)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(201)]
+        [ComAliasName("Merge70.FileComparisonResult")]
+        [System.Runtime.CompilerServices.IndexerName("ComparisonResult")]
+        FileComparisonResult this[[Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object nFilePair] {
+            [DispId(201)]
+            [return: ComAliasName("Merge70.FileComparisonResult")]
+            get;
+        }
+
         /// <summary>
         /// Indexed COM properties have no C# syntax, so they appear as get_/set_ method pairs. Each
         /// pair shares one DispId, for example 204 for Modified.
@@ -253,8 +357,39 @@ namespace Merge70 {
         [DispId(205)]
         void set_ReadOnly([In()] short nFile, [In()] bool pVal);
 
+        [DispId(206)]
+        bool PromptForUnsavedFiles {
+            [DispId(206)]
+            get;
+            [DispId(206)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(207)]
+        bool AutoSaveOnClose {
+            [DispId(207)]
+            get;
+            [DispId(207)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(208)]
+        ThreeWayMergeActions ThreeWayMergeActions {
+            [DispId(208)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         [DispId(209)]
         int get_UnresolvedConflicts([In()] short nFile);
+
+        [DispId(210)]
+        int AllUnresolvedConflicts {
+            [DispId(210)]
+            get;
+        }
 
         /// <summary>
         /// An omitted nFilePair is sent as a missing VARIANT, so the server applies its own default

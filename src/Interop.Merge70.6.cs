@@ -154,7 +154,7 @@ namespace Merge70 {
     
     /// <summary>
     /// Third revision of the options interface; it adds no new members, only redeclares existing
-    /// methods under its own Guid.
+    /// members under its own Guid.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("CB02931B-3F99-4447-A5C9-0FC88B7C09EF")]
@@ -162,10 +162,33 @@ namespace Merge70 {
     public interface IPreferences3 : Merge70.IPreferences2 {
         
         /// <summary>
-        /// Only these four members are redeclared with new, so the vtable slots of IPreferences3
-        /// follow this order after the inherited ones; adding or moving a member shifts every later
-        /// slot.
+        /// Every inherited member is redeclared with new, so the vtable slots of IPreferences3
+        /// follow this order; adding or moving a member shifts every later slot.
         /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        new Merge70.LongPreferences Longs {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        new Merge70.StringPreferences Strings {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        new Merge70.DoublePreferences Doubles {
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new void ShowOptionsWindow([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object hWndParent);
@@ -174,6 +197,14 @@ namespace Merge70 {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new void Save();
 
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        new Merge70.Filters Filters {
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new void LoadFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filename);
@@ -181,6 +212,14 @@ namespace Merge70 {
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filename);
+
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        new Merge70.RegularExpressions RegularExpressions {
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     /// <summary>

@@ -137,6 +137,94 @@ namespace Merge70 {
     [ComImportAttribute()]
     public interface IFolderComparison : IComparison {
         
+        [DispIdAttribute(1)]
+        bool Active {
+            [DispIdAttribute(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(2)]
+        bool Visible {
+            [DispIdAttribute(2)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(2)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(3)]
+        bool Minimized {
+            [DispIdAttribute(3)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(3)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(4)]
+        bool Maximized {
+            [DispIdAttribute(4)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(4)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(5)]
+        int Left {
+            [DispIdAttribute(5)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(5)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(6)]
+        int Top {
+            [DispIdAttribute(6)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(6)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(7)]
+        int Width {
+            [DispIdAttribute(7)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(7)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(8)]
+        int Height {
+            [DispIdAttribute(8)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(8)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
         [DispIdAttribute(9)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Restore();
@@ -148,6 +236,20 @@ namespace Merge70 {
         [DispIdAttribute(11)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void GiveUserControl();
+        
+        [DispIdAttribute(100)]
+        [ComAliasNameAttribute("Merge70.FileViewType")]
+        FileViewType ViewType {
+            [DispIdAttribute(100)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: ComAliasNameAttribute("Merge70.FileViewType")]
+            get;
+            [DispIdAttribute(100)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            [param: ComAliasNameAttribute("Merge70.FileViewType")]
+            set;
+        }
         
         /// <summary>
         /// The paths are passed as VARIANTs, and the third one is optional. Leaving it out gives a
@@ -323,6 +425,94 @@ namespace Merge70 {
     [ComImportAttribute()]
     public interface IImageComparison : IFileComparison {
         
+        [DispIdAttribute(1)]
+        bool Active {
+            [DispIdAttribute(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(2)]
+        bool Visible {
+            [DispIdAttribute(2)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(2)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(3)]
+        bool Minimized {
+            [DispIdAttribute(3)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(3)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(4)]
+        bool Maximized {
+            [DispIdAttribute(4)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(4)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(5)]
+        int Left {
+            [DispIdAttribute(5)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(5)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(6)]
+        int Top {
+            [DispIdAttribute(6)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(6)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(7)]
+        int Width {
+            [DispIdAttribute(7)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(7)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(8)]
+        int Height {
+            [DispIdAttribute(8)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(8)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
         [DispIdAttribute(9)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Restore();
@@ -334,6 +524,20 @@ namespace Merge70 {
         [DispIdAttribute(11)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void GiveUserControl();
+        
+        [DispIdAttribute(100)]
+        [ComAliasNameAttribute("Merge70.FileViewType")]
+        FileViewType ViewType {
+            [DispIdAttribute(100)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: ComAliasNameAttribute("Merge70.FileViewType")]
+            get;
+            [DispIdAttribute(100)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            [param: ComAliasNameAttribute("Merge70.FileViewType")]
+            set;
+        }
         
         [DispIdAttribute(101)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -362,6 +566,29 @@ namespace Merge70 {
         [DispIdAttribute(107)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Report2([MarshalAs(UnmanagedType.BStr)] [InAttribute()] string bstrReporter, [InAttribute()] [ComAliasNameAttribute("Merge70.LineEndingStyle")] LineEndingStyle nLineEndingStyle, [MarshalAs(UnmanagedType.Struct)] [InAttribute()] object vtEncoding, [MarshalAs(UnmanagedType.BStr)] [InAttribute()] string strOutputFile);
+        
+        [DispIdAttribute(200)]
+        string SaveFileName {
+            [DispIdAttribute(200)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispIdAttribute(200)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispIdAttribute(201)]
+        [ComAliasNameAttribute("Merge70.FileComparisonResult")]
+        [IndexerNameAttribute("ComparisonResult")]
+        FileComparisonResult this[[OptionalAttribute()] [MarshalAs(UnmanagedType.Struct)] [InAttribute()] object nFilePair] {
+            [DispIdAttribute(201)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: ComAliasNameAttribute("Merge70.FileComparisonResult")]
+            get;
+        }
         
         /// <summary>
         /// nFilePair is an optional VARIANT. Passing nothing leaves the server to pick the file
@@ -407,10 +634,47 @@ namespace Merge70 {
         [SpecialNameAttribute()]
         void set_ReadOnly([InAttribute()] short nFile, [InAttribute()] bool pVal);
 
+        [DispIdAttribute(206)]
+        bool PromptForUnsavedFiles {
+            [DispIdAttribute(206)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(206)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(207)]
+        bool AutoSaveOnClose {
+            [DispIdAttribute(207)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(207)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(208)]
+        ThreeWayMergeActions ThreeWayMergeActions {
+            [DispIdAttribute(208)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
         [DispIdAttribute(209)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
         int get_UnresolvedConflicts([InAttribute()] short nFile);
+        
+        [DispIdAttribute(210)]
+        int AllUnresolvedConflicts {
+            [DispIdAttribute(210)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [DispIdAttribute(211)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

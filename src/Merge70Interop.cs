@@ -437,7 +437,7 @@ namespace Merge70 {
     }
     
     /// <summary>
-    /// Unlike the two interfaces above, IApplication4 redeclares only the methods it lists,
+    /// Like IApplication3, IApplication4 repeats the whole inherited layout in the same order,
     /// followed by SaveWorkspace. Its slot order is exactly the order of the declarations below, so
     /// any member added here changes the position of everything after it.
     /// </summary>
@@ -445,6 +445,103 @@ namespace Merge70 {
     [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
     [GuidAttribute("F0DC8E6F-D4D9-4FEE-B7B6-AFFAD360DE6E")]
     public interface IApplication4 : IApplication3 {
+        
+        // interface Merge70.IApplication
+        // + Property: Active(Data type: bool ; HasGet: True ; HasSet: True)
+        [DispId(1)]
+        new bool Active {
+            [DispId(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        // + Property: Visible(Data type: bool ; HasGet: True ; HasSet: True)
+        [DispId(2)]
+        new bool Visible {
+            [DispId(2)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(2)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        // + Property: Minimized(Data type: bool ; HasGet: True ; HasSet: True)
+        [DispId(3)]
+        new bool Minimized {
+            [DispId(3)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(3)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        // + Property: Maximized(Data type: bool ; HasGet: True ; HasSet: True)
+        [DispId(4)]
+        new bool Maximized {
+            [DispId(4)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(4)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        // + Property: Left(Data type: int ; HasGet: True ; HasSet: True)
+        [DispId(5)]
+        new int Left {
+            [DispId(5)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(5)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        // + Property: Top(Data type: int ; HasGet: True ; HasSet: True)
+        [DispId(6)]
+        new int Top {
+            [DispId(6)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(6)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        // + Property: Width(Data type: int ; HasGet: True ; HasSet: True)
+        [DispId(7)]
+        new int Width {
+            [DispId(7)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(7)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        // + Property: Height(Data type: int ; HasGet: True ; HasSet: True)
+        [DispId(8)]
+        new int Height {
+            [DispId(8)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(8)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
         
         // + Method: Restore(); : void
         [DispId(9)]
@@ -461,6 +558,52 @@ namespace Merge70 {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         new void GiveUserControl();
         
+        // interface Merge70.IApplication2
+        // + Property: Preferences(Data type: Preferences ; HasGet: True ; HasSet: False)
+        [DispId(101)]
+        new Preferences Preferences {
+            [DispId(101)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        // + Property: TextComparison(Data type: TextComparison ; HasGet: True ; HasSet: False)
+        [DispId(102)]
+        new TextComparison TextComparison {
+            [DispId(102)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        // + Property: BinaryComparison(Data type: BinaryComparison ; HasGet: True ; HasSet: False)
+        [DispId(103)]
+        new BinaryComparison BinaryComparison {
+            [DispId(103)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        // + Property: ImageComparison(Data type: ImageComparison ; HasGet: True ; HasSet: False)
+        [DispId(104)]
+        new ImageComparison ImageComparison {
+            [DispId(104)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        // + Property: FolderComparison(Data type: FolderComparison ; HasGet: True ; HasSet: False)
+        [DispId(105)]
+        new FolderComparison FolderComparison {
+            [DispId(105)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
         // + Method: CompareItems(Param: firstItem/object, Param: secondItem/object, Param: thirdItem/object); : IComparison
         [DispId(106)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -472,6 +615,24 @@ namespace Merge70 {
         [DispId(107)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         new void OpenComparison([In, MarshalAs(UnmanagedType.BStr)] string filename);
+        
+        // + Property: Version(Data type: string ; HasGet: True ; HasSet: False)
+        [DispId(108)]
+        new string Version {
+            [DispId(108)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        // + Property: Encodings(Data type: Encodings ; HasGet: True ; HasSet: False)
+        [DispId(200)]
+        new Encodings Encodings {
+            [DispId(200)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         
         // + Method: CompareItemsAsync(Param: firstItem/object, Param: secondItem/object, Param: thirdItem/object); : IComparison
         [DispId(301)]

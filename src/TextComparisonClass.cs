@@ -153,8 +153,8 @@ namespace Merge70
         /// <summary>
         /// Window state is reached only through the interface, for example by casting to
         /// IComparison, because these properties are implemented explicitly. The same members are
-        /// repeated for IFileComparison and ITextComparison, and all of them forward to the same
-        /// external object.
+        /// repeated for IFileComparison, ITextComparison and ITextComparison2, and all of them
+        /// forward to the same external object.
         /// </summary>
         extern bool IComparison.Active
         {
@@ -350,9 +350,9 @@ namespace Merge70
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IFileComparison.Report2([In, MarshalAs(UnmanagedType.BStr)] string bstrReporter, [In, ComAliasName("Merge70.LineEndingStyle")] LineEndingStyle nLineEndingStyle, [In, MarshalAs(UnmanagedType.Struct)] object vtEncoding, [In, MarshalAs(UnmanagedType.BStr)] string strOutputFile);
         /// <summary>
-        /// SaveFileName, PromptForUnsavedFiles and AutoSaveOnClose exist only on IFileComparison
-        /// and ITextComparison, not on IComparison. Code that needs them has to cast to one of
-        /// those two interfaces.
+        /// SaveFileName, PromptForUnsavedFiles and AutoSaveOnClose exist only on IFileComparison,
+        /// ITextComparison and ITextComparison2, not on IComparison. Code that needs them has to
+        /// cast to one of those interfaces.
         /// </summary>
         extern string IFileComparison.SaveFileName
         {
@@ -416,6 +416,123 @@ namespace Merge70
         extern void IFileComparison.SaveFileAs([In] short nFile);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern int IFileComparison.ThreeWayMerge();
+        extern bool ITextComparison2.Active
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern bool ITextComparison2.Visible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern bool ITextComparison2.Minimized
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern bool ITextComparison2.Maximized
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern int ITextComparison2.Left
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern int ITextComparison2.Top
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern int ITextComparison2.Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern int ITextComparison2.Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        [ComAliasName("Merge70.FileViewType")]
+        extern FileViewType ITextComparison2.ViewType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: ComAliasName("Merge70.FileViewType")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, ComAliasName("Merge70.FileViewType")]
+            set;
+        }
+        extern string ITextComparison2.SaveFileName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [ComAliasName("Merge70.FileComparisonResult")]
+        extern FileComparisonResult ITextComparison2.this[[In, Optional, MarshalAs(UnmanagedType.Struct)] object nFilePair]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: ComAliasName("Merge70.FileComparisonResult")]
+            get;
+        }
+        extern bool ITextComparison2.PromptForUnsavedFiles
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern bool ITextComparison2.AutoSaveOnClose
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+        extern ThreeWayMergeActions ITextComparison2.ThreeWayMergeActions
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        extern int ITextComparison2.AllUnresolvedConflicts
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
 
         extern bool ITextComparison.Active
         {

@@ -138,6 +138,16 @@ namespace Merge70
         extern void IComparison.Report([In, MarshalAs(UnmanagedType.BStr)] string bstrReporter, [ComAliasName("Merge70.LineEndingStyle"), In] LineEndingStyle nLineEndingStyle, [In, MarshalAs(UnmanagedType.BStr)] string strOutputFile);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IComparison.Report2([In, MarshalAs(UnmanagedType.BStr)] string bstrReporter, [ComAliasName("Merge70.LineEndingStyle"), In] LineEndingStyle nLineEndingStyle, [In, MarshalAs(UnmanagedType.Struct)] object vtEncoding, [In, MarshalAs(UnmanagedType.BStr)] string strOutputFile);
+        extern bool IFolderComparison.Active { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern bool IFolderComparison.Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern bool IFolderComparison.Minimized { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern bool IFolderComparison.Maximized { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IFolderComparison.Left { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern int IFolderComparison.Top { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern int IFolderComparison.Width { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern int IFolderComparison.Height { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [ComAliasName("Merge70.FileViewType")]
+        extern FileViewType IFolderComparison.ViewType { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("Merge70.FileViewType")] get; [param: ComAliasName("Merge70.FileViewType"), In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void add_ComparisonComplete(_FolderComparisonEvents_ComparisonCompleteEventHandler Handler);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -15,12 +15,66 @@ namespace Merge70
 		/// Each inherited member is redeclared with "new" so that this interface's vtable repeats
 		/// the base slots in the same order before any members of its own.
 		/// </summary>
+		[DispId(1)]
+		new bool Active
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set;
+		}
+		[DispId(2)]
+		new bool Visible
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set;
+		}
+		[DispId(3)]
+		new bool Minimized
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set;
+		}
+		[DispId(4)]
+		new bool Maximized
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [param: In] set;
+		}
+		[DispId(5)]
+		new int Left
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [param: In] set;
+		}
+		[DispId(6)]
+		new int Top
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [param: In] set;
+		}
+		[DispId(7)]
+		new int Width
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: In] set;
+		}
+		[DispId(8)]
+		new int Height
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [param: In] set;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
 		new void Restore();
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
 		new void Close();
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
 		new void GiveUserControl();
+		[DispId(100), ComAliasName("Merge70.FileViewType")]
+		new FileViewType ViewType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(100)] [return: ComAliasName("Merge70.FileViewType")] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(100)] [param: In] [param: ComAliasName("Merge70.FileViewType")] set;
+		}
 		/// <summary>
 		/// Optional VARIANT third file: when it is omitted the interop layer passes a missing
 		/// value, and when it is given the comparison takes three files.
@@ -39,6 +93,17 @@ namespace Merge70
 		new void Report([In, MarshalAs(UnmanagedType.BStr)] string bstrReporter, [In, ComAliasName("Merge70.LineEndingStyle")] LineEndingStyle nLineEndingStyle, [In, MarshalAs(UnmanagedType.BStr)] string strOutputFile);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x6b)]
 		new void Report2([In, MarshalAs(UnmanagedType.BStr)] string bstrReporter, [In, ComAliasName("Merge70.LineEndingStyle")] LineEndingStyle nLineEndingStyle, [In, MarshalAs(UnmanagedType.Struct)] object vtEncoding, [In, MarshalAs(UnmanagedType.BStr)] string strOutputFile);
+		[DispId(200)]
+		new string SaveFileName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(200)] [return: MarshalAs(UnmanagedType.BStr)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(200)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set;
+		}
+		[DispId(201), ComAliasName("Merge70.FileComparisonResult"), IndexerName("ComparisonResult")]
+		new FileComparisonResult this[[In, Optional, MarshalAs(UnmanagedType.Struct)] object nFilePair]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(201)] [return: ComAliasName("Merge70.FileComparisonResult")] get;
+		}
 		/// <summary>
 		/// SpecialName get_/set_ methods sharing one DispId form a single indexed COM property. The
 		/// getter and setter pairs for Modified, ReadOnly, FileContent and LineNumber must keep
@@ -58,8 +123,30 @@ namespace Merge70
 		new bool get_ReadOnly([In] short nFile);
 		[DispId(0xcd), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
 		new void set_ReadOnly([In] short nFile, [In] bool pVal);
+		[DispId(206)]
+		new bool PromptForUnsavedFiles
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(206)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(206)] [param: In] set;
+		}
+		[DispId(207)]
+		new bool AutoSaveOnClose
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(207)] get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(207)] [param: In] set;
+		}
+		[DispId(208)]
+		new ThreeWayMergeActions ThreeWayMergeActions
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(208)] [return: MarshalAs(UnmanagedType.Interface)] get;
+		}
 		[DispId(0xd1), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
 		new int get_UnresolvedConflicts([In] short nFile);
+		[DispId(210)]
+		new int AllUnresolvedConflicts
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(210)] get;
+		}
 		/// <summary>
 		/// nFilePair is an optional VARIANT, so a call may leave it out instead of choosing a file
 		/// pair. The same holds for the change queries below.
