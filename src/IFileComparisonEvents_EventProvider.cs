@@ -38,7 +38,7 @@ namespace Merge70
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out ppCP);
             // Assigned only once the lookup succeeds, so a failure leaves the provider unconnected
             // and the next add retries.
-            m_ConnectionPoint = (IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

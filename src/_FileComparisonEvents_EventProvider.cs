@@ -39,7 +39,7 @@ namespace Merge70
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out ppCP);
             // Both fields are set only after the lookup returns, so a failed lookup leaves the
             // connection point null and the next add calls Init again.
-            m_ConnectionPoint = (IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

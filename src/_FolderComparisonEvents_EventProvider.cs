@@ -52,7 +52,7 @@ namespace Merge70
             Guid iid = new Guid(new byte[] { 60, 6, 0xe5, 0x7b, 0x44, 0x8e, 0xc1, 0x45, 0x94, 0xa4, 0xa3, 0xcc, 0x48, 0xea, 0xfc, 0x44 });
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out ppCP);
             // Set only after the lookup returns, together with a new, empty sink list.
-            m_ConnectionPoint = (IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 		#endregion

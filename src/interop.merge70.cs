@@ -41,7 +41,7 @@ namespace Merge70 {
                         97,
                         229});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A new list is created whenever a new connection point is obtained, so cookies from
             // an earlier connection are never kept.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -91,9 +91,7 @@ namespace Merge70 {
                             // A handler added twice needs two removes. A null handler or one never
                             // added matches nothing, and the call does nothing. Helpers for the
                             // other three events have this field null, so they are skipped.
-                            if (((tmpSinkHelper.m_ComparisonCompleteDelegate != null) 
-                                        && ((((System.Delegate)(tmpSinkHelper.m_ComparisonCompleteDelegate)).Equals(((System.Delegate)(handler))) == true) 
-                                        && ((bool)(((object)(true))))))) {
+                            if (((tmpSinkHelper.m_ComparisonCompleteDelegate != null) && (tmpSinkHelper.m_ComparisonCompleteDelegate.Equals(handler) == true))) {
                                 // The helper is removed from the list before Unadvise. If Unadvise
                                 // throws, the helper is already gone from the list.
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIdx);
@@ -163,9 +161,7 @@ namespace Merge70 {
                     if ((0 < tmpCnt)) {
                         do  {
                             IFolderComparisonEvents_SinkHelper tmpSinkHelper = ((IFolderComparisonEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIdx]));
-                            if (((tmpSinkHelper.m_RetestCompleteDelegate != null) 
-                                        && ((((System.Delegate)(tmpSinkHelper.m_RetestCompleteDelegate)).Equals(((System.Delegate)(handler))) == true) 
-                                        && ((bool)(((object)(true))))))) {
+                            if (((tmpSinkHelper.m_RetestCompleteDelegate != null) && (tmpSinkHelper.m_RetestCompleteDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIdx);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCnt)) {
@@ -226,9 +222,7 @@ namespace Merge70 {
                     if ((0 < tmpCnt)) {
                         do  {
                             IFolderComparisonEvents_SinkHelper tmpSinkHelper = ((IFolderComparisonEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIdx]));
-                            if (((tmpSinkHelper.m_CloseDelegate != null) 
-                                        && ((((System.Delegate)(tmpSinkHelper.m_CloseDelegate)).Equals(((System.Delegate)(handler))) == true) 
-                                        && ((bool)(((object)(true))))))) {
+                            if (((tmpSinkHelper.m_CloseDelegate != null) && (tmpSinkHelper.m_CloseDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIdx);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCnt)) {
@@ -289,9 +283,7 @@ namespace Merge70 {
                     if ((0 < tmpCnt)) {
                         do  {
                             IFolderComparisonEvents_SinkHelper tmpSinkHelper = ((IFolderComparisonEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIdx]));
-                            if (((tmpSinkHelper.m_ClosedDelegate != null) 
-                                        && ((((System.Delegate)(tmpSinkHelper.m_ClosedDelegate)).Equals(((System.Delegate)(handler))) == true) 
-                                        && ((bool)(((object)(true))))))) {
+                            if (((tmpSinkHelper.m_ClosedDelegate != null) && (tmpSinkHelper.m_ClosedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(tmpIdx);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((1 < tmpCnt)) {
