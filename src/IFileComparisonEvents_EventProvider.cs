@@ -321,13 +321,10 @@ namespace Merge70
         {
             // Make sure that we are released
 
-            #region edit
-
             Finalize();
             // After the explicit call above, the runtime no longer runs the finalizer for this
             // object.
             GC.SuppressFinalize(this);
-            #endregion
 
         }
 

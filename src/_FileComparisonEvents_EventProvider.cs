@@ -322,13 +322,10 @@ namespace Merge70
         {
             // Make sure that we are released
 
-            #region edit
-
             Finalize();
             // Stops the runtime from running the finalizer for this object after the explicit call
             // above.
             GC.SuppressFinalize(this);
-            #endregion
 
         }
 

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices.ComTypes;
 namespace Merge70
 {
 	/// <summary>
-	/// Membuat provider eventual.
+	/// Connects .NET handlers to the _FolderComparisonEvents connection point of a folder comparison.
 	/// </summary>
     internal sealed partial class _FolderComparisonEvents_EventProvider : _FolderComparisonEvents_Event, IDisposable
     {
@@ -435,13 +435,10 @@ namespace Merge70
         {
             // Make sure that we are released
 
-            #region edit
-
             Finalize();
             // Prevents the runtime from running the finalizer for this object after the explicit
             // call above.
             GC.SuppressFinalize(this);
-            #endregion
 
         }
 		#endregion
