@@ -31,13 +31,13 @@ namespace Merge70
         /// The error and result values are passed through to the handler unchanged. Any exception
         /// the handler throws is not caught here and goes back to the caller of the event.
         /// </summary>
-        public void ComparisonComplete(FileComparisonError a, FileComparisonResult b)
+        public void ComparisonComplete(FileComparisonError error, FileComparisonResult result)
         {
             // Each field is read twice, once for the check and once for the call, so it must not
             // be set to null from another thread between the two reads.
             if ((this.m_ComparisonCompleteDelegate != null))
             {
-                this.m_ComparisonCompleteDelegate(a, b);
+                this.m_ComparisonCompleteDelegate(error, result);
                 return;
             }
         }
@@ -94,11 +94,11 @@ namespace Merge70
         
         public int m_dwCookie;
         
-        public void ComparisonComplete(FileComparisonError a, FileComparisonResult b)
+        public void ComparisonComplete(FileComparisonError error, FileComparisonResult result)
         {
             if ((this.m_ComparisonCompleteDelegate != null))
             {
-                this.m_ComparisonCompleteDelegate(a, b);
+                this.m_ComparisonCompleteDelegate(error, result);
                 return;
             }
         }
@@ -149,11 +149,11 @@ namespace Merge70
         
         public int m_dwCookie;
         
-        public void ComparisonComplete(FolderComparisonResult a)
+        public void ComparisonComplete(FolderComparisonResult nResult)
         {
             if ((this.m_ComparisonCompleteDelegate != null))
             {
-                this.m_ComparisonCompleteDelegate(a);
+                this.m_ComparisonCompleteDelegate(nResult);
                 return;
             }
         }
@@ -222,11 +222,11 @@ namespace Merge70
         /// </summary>
         public int m_dwCookie;
         
-        public void ComparisonComplete(FolderComparisonResult a)
+        public void ComparisonComplete(FolderComparisonResult nResult)
         {
             if ((this.m_ComparisonCompleteDelegate != null))
             {
-                this.m_ComparisonCompleteDelegate(a);
+                this.m_ComparisonCompleteDelegate(nResult);
                 return;
             }
         }
